@@ -1,10 +1,27 @@
 using System;
 using System.ComponentModel;
-using System.Data.EntityClient;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__answer_su__answe__1367E606", "answers", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.answer), "answerSuggestion", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.answerSuggestion), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__answer_su__sugge__1273C1CD", "suggestions", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.suggestion), "answerSuggestion", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.answerSuggestion), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__answers__questio__09DE7BCC", "questions", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.question), "answers", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.answer), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__productSu__answe__1ED998B2", "answers", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.answer), "productSuggestion", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.productSuggestion), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__productSu__produ__1DE57479", "products", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.product), "productSuggestion", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.productSuggestion), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__question_scene", "scenes", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.scene), "questions", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.question), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__questions__quest__0519C6AF", "questionTypes", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.questionType), "questions", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.question), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK__userQuizA__answe__33D4B598", "answers", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.answer), "userQuizAnswers", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.userQuizAnswer), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "FK_suggestions_suggestionGroups", "suggestionGroups", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.suggestionGroup), "suggestions", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.suggestion), true)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "usercity", "city", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.city), "user", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.user), false)]
+[assembly: EdmRelationshipAttribute("lorralinDBModel", "userprovince", "province", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ValtaBex.Models.province), "user", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ValtaBex.Models.user), false)]
+
+#endregion
 
 namespace ValtaBex.Models
 {

@@ -5,10 +5,10 @@ namespace ValtaBex.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="lorralinDBModel", Name="productSuggestion")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="lorralinDBModel", Name="productSuggestion")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class productSuggestion : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class productSuggestion : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -30,7 +30,7 @@ namespace ValtaBex.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 productSuggestionId
         {
             get
@@ -43,7 +43,7 @@ namespace ValtaBex.Models
                 {
                     OnproductSuggestionIdChanging(value);
                     ReportPropertyChanging("productSuggestionId");
-                    _productSuggestionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _productSuggestionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("productSuggestionId");
                     OnproductSuggestionIdChanged();
                 }
@@ -57,7 +57,7 @@ namespace ValtaBex.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> productId
         {
             get
@@ -68,7 +68,7 @@ namespace ValtaBex.Models
             {
                 OnproductIdChanging(value);
                 ReportPropertyChanging("productId");
-                _productId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _productId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("productId");
                 OnproductIdChanged();
             }
@@ -81,7 +81,7 @@ namespace ValtaBex.Models
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> answerId
         {
             get
@@ -92,7 +92,7 @@ namespace ValtaBex.Models
             {
                 OnanswerIdChanging(value);
                 ReportPropertyChanging("answerId");
-                _answerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _answerId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("answerId");
                 OnanswerIdChanged();
             }
@@ -109,7 +109,7 @@ namespace ValtaBex.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("lorralinDBModel", "FK__productSu__answe__1ED998B2", "answers")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("lorralinDBModel", "FK__productSu__answe__1ED998B2", "answers")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -117,11 +117,11 @@ namespace ValtaBex.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers").Value = value;
             }
         }
         /// <summary>
@@ -129,24 +129,24 @@ namespace ValtaBex.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<answer> answerReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<answer> answerReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<answer>("lorralinDBModel.FK__productSu__answe__1ED998B2", "answers", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("lorralinDBModel", "FK__productSu__produ__1DE57479", "products")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("lorralinDBModel", "FK__productSu__produ__1DE57479", "products")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -154,11 +154,11 @@ namespace ValtaBex.Models
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products").Value = value;
             }
         }
         /// <summary>
@@ -166,17 +166,17 @@ namespace ValtaBex.Models
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<product> productReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<product> productReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<product>("lorralinDBModel.FK__productSu__produ__1DE57479", "products", value);
                 }
             }
         }
