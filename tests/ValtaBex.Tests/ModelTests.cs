@@ -113,16 +113,20 @@ namespace ValtaBex.Tests
         }
 
         [Fact]
-        public void NullRequiredStringThrowsAndNothingIsSaved()
+        public void NullRequiredStringThrowsAndIsNotSaved()
         {
             using (var db = new lorralinDBEntities())
             {
-                Assert.Throws<ConstraintException>(() => scene.Createscene(0, null));
+                Assert.Throws<ConstraintException>(() => db.AddToscenes(scene.Createscene(0, null)));
                 var q = question.Createquestion(0, "Skin type?");
+                db.AddToquestions(q);
                 Assert.Throws<ConstraintException>(() => q.questionText = null);
-                Assert.Equal(0, db.SaveChanges());
+                db.SaveChanges();
+            }
+            using (var db = new lorralinDBEntities())
+            {
                 Assert.Empty(db.scenes);
-                Assert.Empty(db.questions);
+                Assert.Equal("Skin type?", db.questions.Single().questionText);
             }
         }
     }
