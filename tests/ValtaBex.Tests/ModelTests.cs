@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.Entity.Core;
 using System.IO;
 using System.Linq;
 using ValtaBex.Models;
@@ -109,6 +110,34 @@ namespace ValtaBex.Tests
             using (var db = new lorralinDBEntities())
             {
                 Assert.Equal("Night cream", db.products.Single().productName);
+            }
+        }
+
+        [Fact]
+        public void ReferenceToAMissingRowIsRefused()
+        {
+            using (var db = new lorralinDBEntities())
+            {
+                var q = question.Createquestion(0, "Skin type?");
+                q.answers.Add(answer.Createanswer(0, "Dry"));
+                db.AddToquestions(q);
+                db.SaveChanges();
+            }
+            using (var db = new lorralinDBEntities())
+            {
+                var orphan = answer.Createanswer(0, "Oily");
+                orphan.questionId = 42;
+                db.AddToanswers(orphan);
+                Assert.Throws<UpdateException>(() => db.SaveChanges());
+            }
+            using (var db = new lorralinDBEntities())
+            {
+                db.DeleteObject(db.questions.Single());
+                Assert.Throws<UpdateException>(() => db.SaveChanges());
+            }
+            using (var db = new lorralinDBEntities())
+            {
+                Assert.Equal(db.questions.Single().questionId, db.answers.Single().questionId);
             }
         }
 
