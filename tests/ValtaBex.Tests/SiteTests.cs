@@ -1,3 +1,9 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
@@ -42,6 +48,45 @@ namespace ValtaBex.Tests
             Assert.Equal("Nothing", nothing.Values["controller"]);
             Assert.Equal("Index", nothing.Values["action"]);
             Assert.IsType<StopRoutingHandler>(routes.GetRouteData(new Context("~/WebResource.axd/x")).RouteHandler);
+        }
+
+        [Fact]
+        public void NginxServesNoFileUnderAppDataBinOrObj()
+        {
+            // nginx.conf filled in as ./run fills it, for a site folder whose path holds a space.
+            // No FastCGI server runs, so a request that nginx hands on answers 502.
+            var root = Path.Combine(Path.GetTempPath(), "ValtaBex site " + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            File.WriteAllText(Path.Combine(root, "nginx.conf"), File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "nginx.conf"))
+                .Replace("@PORT@", port.ToString()).Replace("@FASTCGI_PORT@", (port + 1).ToString()).Replace("@ROOT@", root));
+            var nginx = Process.Start(new ProcessStartInfo("nginx", "-g \"master_process off;\" -p \"" + root + "/\" -c nginx.conf") { UseShellExecute = false });
+            try
+            {
+                Func<string, int> status = path =>
+                {
+                    for (var tries = 0; ; tries++)
+                    {
+                        try { using (var response = (HttpWebResponse)WebRequest.Create("http://127.0.0.1:" + port + path).GetResponse()) return (int)response.StatusCode; }
+                        catch (WebException e) when (e.Response != null) { return (int)((HttpWebResponse)e.Response).StatusCode; }
+                        catch (WebException) when (tries < 50 && !nginx.HasExited) { Thread.Sleep(100); }
+                    }
+                };
+                Assert.Equal(502, status("/Home/Index"));
+                Assert.Equal(404, status("/App_Data/lorralinDB.sqlite"));
+                Assert.Equal(404, status("/bin/ValtaBex.dll"));
+                Assert.Equal(404, status("/obj/project.assets.json"));
+            }
+            finally
+            {
+                if (!nginx.HasExited)
+                    nginx.Kill();
+                nginx.WaitForExit();
+                Directory.Delete(root, true);
+            }
         }
 
         [Fact]
